@@ -1,0 +1,8 @@
+using CommunityToolkit.Mvvm.ComponentModel;
+
+namespace SELRINIA.ViewModels
+{
+    public partial class MainWindowViewModel : ObservableObject
+    {
+    }
+}
